@@ -69,9 +69,8 @@ namespace Color_Palette
 			Click("btnRGBColors");
 			Control.ControlCollection swatches = Click("btnHEXColors");
 			Assert.Equal(216, swatches.Count);
-			Control swatch = swatches[41];
-			AssertSwatch(swatch, "33 0 FF", Color.FromArgb(51, 0, 255));
-			Assert.Equal(255, swatch.Controls.Find("pnlColor", false)[0].BackColor.A);
+			// ToArgb compares alpha too, so the swatch must be opaque.
+			AssertSwatch(swatches[41], "33 0 FF", Color.FromArgb(51, 0, 255));
 		}
 
 		[Fact]
