@@ -56,7 +56,11 @@ namespace Color_Palette
 			// Layout stays suspended while old swatches are cleared and new ones added, so the
 			// grid reflows only once.
 			flpBase.SuspendLayout();
-			flpBase.Controls.Clear();
+			// Disposing a swatch removes it from the grid and frees its window handles.
+			while (flpBase.Controls.Count > 0)
+			{
+				flpBase.Controls[0].Dispose();
+			}
 			Array arrColors = Enum.GetValues(typeof(KnownColor));
 			foreach (KnownColor knownColor in arrColors)
 			{
@@ -69,7 +73,10 @@ namespace Color_Palette
 		private void btnRGBColors_Click(object sender, EventArgs e)
 		{
 			flpBase.SuspendLayout();
-			flpBase.Controls.Clear();
+			while (flpBase.Controls.Count > 0)
+			{
+				flpBase.Controls[0].Dispose();
+			}
 			// A step of 51 gives 0, 51, 102, 153, 204, 255. That makes 6×6×6 = 216 swatches, with
 			// blue changing fastest.
 			for (int r = 0; r <= 255; r += 51)
@@ -89,7 +96,10 @@ namespace Color_Palette
 		private void btnHEXColors_Click(object sender, EventArgs e)
 		{
 			flpBase.SuspendLayout();
-			flpBase.Controls.Clear();
+			while (flpBase.Controls.Count > 0)
+			{
+				flpBase.Controls[0].Dispose();
+			}
 			for (int r = 0; r <= 255; r += 51)
 			{
 				for (int g = 0; g <= 255; g += 51)

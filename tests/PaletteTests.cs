@@ -44,7 +44,10 @@ namespace Color_Palette
 		[Fact]
 		public void KnownColorsShowsOneNamedSwatchPerKnownColor()
 		{
+			Control old = Click("btnKnownColors")[0];
 			Control.ControlCollection swatches = Click("btnKnownColors");
+			// A replaced swatch must be disposed, or its window handles pile up.
+			Assert.True(old.IsDisposed);
 			Array known = Enum.GetValues(typeof(KnownColor));
 			Assert.Equal(known.Length, swatches.Count);
 			for (int i = 0; i < known.Length; i++)
@@ -57,7 +60,9 @@ namespace Color_Palette
 		[Fact]
 		public void RGBColorsShowsWebSafeColorsInDecimal()
 		{
+			Control old = Click("btnRGBColors")[0];
 			Control.ControlCollection swatches = Click("btnRGBColors");
+			Assert.True(old.IsDisposed);
 			Assert.Equal(216, swatches.Count);
 			AssertSwatch(swatches[1], "0 0 51", Color.FromArgb(0, 0, 51));
 			AssertSwatch(swatches[8], "0 51 102", Color.FromArgb(0, 51, 102));
@@ -66,8 +71,9 @@ namespace Color_Palette
 		[Fact]
 		public void HEXColorsReplacesTheGridWithOpaqueHexSwatches()
 		{
-			Click("btnRGBColors");
+			Control old = Click("btnRGBColors")[0];
 			Control.ControlCollection swatches = Click("btnHEXColors");
+			Assert.True(old.IsDisposed);
 			Assert.Equal(216, swatches.Count);
 			// ToArgb compares alpha too, so the swatch must be opaque.
 			AssertSwatch(swatches[41], "33 0 FF", Color.FromArgb(51, 0, 255));
