@@ -61,8 +61,7 @@ namespace Color_Palette
 			{
 				flpBase.Controls[0].Dispose();
 			}
-			Array arrColors = Enum.GetValues(typeof(KnownColor));
-			foreach (KnownColor knownColor in arrColors)
+			foreach (KnownColor knownColor in Enum.GetValues(typeof(KnownColor)))
 			{
 				ColorPanel cp = new ColorPanel(Color.FromKnownColor(knownColor));
 				cp.Parent = flpBase;
